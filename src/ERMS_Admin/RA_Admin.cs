@@ -9,29 +9,17 @@ using DevExpress.XtraTabbedMdi;
 
 using SolvoRio.RA_Global;
 using SolvoRio.RA_Login_Account;
-using SolvoRio.RA_ERMS_Table;
 using SolvoRio.RA_LicenseKey;
 
 using SolvoRio.RA_ERMS_CRM;
 using SolraTro.Properties;
-using SolvoRio.RA_OfficeCE;
-using SolvoRio.RA_Integrade;
-using SolvoRio.RA_LiveServices;
-using SolvoRio.RA_System;
 
 using SolvoRio.Library_Resources;
 using SolvoRio.Library.DBLayer;
 using System.Configuration;
 using DevExpress.Utils;
-using SolvoRio.RA_ERMS_HR;
 using DevExpress.Utils.Svg;
 using SolvoRio;
-using SolvoRio.RA_ERMS_QuoteTrx;
-using SolvoRio.RA_ERMS_ProjectTrx;
-using SolvoRio.RA_ERMS_SalePropect;
-using SolvoRio.RA_ERMS_AccountPayable;
-using SolvoRio.RA_System_Maintenace;
-using SolvoRio.RA_LiveServices_Team;
 using System.Diagnostics;
 
 namespace SolvoRio.OfficeEnterprise

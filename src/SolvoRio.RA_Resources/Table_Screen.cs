@@ -1,0 +1,102 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using MySqlConnector;
+using SolvoRio.Library.DBLayer;
+
+namespace SolvoRio.RA_Resources
+{
+    // The one screen of every table job: the rows of one select in a grid; Save writes the added, changed
+    // and deleted rows back to its table, Refresh reads them again. A listing is the same screen, read-only.
+    public partial class Table_Screen : Form
+    {
+        private readonly string DB_Name;
+        private readonly string Select_SQL;
+        private readonly object[] Select_Values;
+        private string New_Row_Column;
+        private object New_Row_Value;
+
+        public Table_Screen(string title, string db_name, string select_sql, bool read_only, object[] values)
+        {
+            InitializeComponent();
+            Text = title;
+            DB_Name = db_name;
+            Select_SQL = select_sql;
+            Select_Values = values;
+            Table_Grid.ReadOnly = read_only;
+            Table_Grid.AllowUserToAddRows = !read_only;
+            Table_Grid.AllowUserToDeleteRows = !read_only;
+            Save_Button.Visible = !read_only;
+        }
+
+        internal DataTable Screen_Table { get; private set; }
+
+        public static Table_Screen Open(Form menu, string title, string select_sql, params object[] values)
+        {
+            return Open_Screen(menu, title, null, select_sql, false, values);
+        }
+
+        public static Table_Screen Open_Listing(Form menu, string title, string select_sql, params object[] values)
+        {
+            return Open_Screen(menu, title, null, select_sql, true, values);
+        }
+
+        public static Table_Screen Open_Screen(Form menu, string title, string db_name, string select_sql, bool read_only, params object[] values)
+        {
+            Table_Screen screen = new Table_Screen(title, db_name, select_sql, read_only, values);
+            screen.MdiParent = menu;
+            screen.Show();
+            screen.Load_Rows();
+            return screen;
+        }
+
+        // New rows entered on the screen take this value in this column.
+        public Table_Screen New_Rows_Take(string column, object value)
+        {
+            New_Row_Column = column;
+            New_Row_Value = value;
+            if (Screen_Table != null) Screen_Table.Columns[column].DefaultValue = value;
+            return this;
+        }
+
+        public void Show_Message(string message)
+        {
+            Message_Label.Text = message;
+        }
+
+        public void Load_Rows()
+        {
+            try
+            {
+                Screen_Table = DB_Access.Read_Table(DB_Name, Select_SQL, Select_Values);
+                if (New_Row_Column != null) Screen_Table.Columns[New_Row_Column].DefaultValue = New_Row_Value;
+                Table_Grid.DataSource = Screen_Table;
+                Show_Message(Screen_Table.Rows.Count + " rows");
+            }
+            catch (MySqlException ex)
+            {
+                Show_Message(ex.Message);
+            }
+        }
+
+        private void Save_Button_Click(object sender, EventArgs e)
+        {
+            Table_Grid.EndEdit();
+            BindingContext[Screen_Table].EndCurrentEdit();
+            try
+            {
+                DB_Access.Save_Table(DB_Name, Select_SQL, Select_Values, Screen_Table);
+                Show_Message("Saved: " + Screen_Table.Rows.Count + " rows");
+            }
+            catch (MySqlException ex)
+            {
+                Show_Message("Not saved: " + ex.Message);
+            }
+        }
+
+        private void Refresh_Button_Click(object sender, EventArgs e)
+        {
+            Load_Rows();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress WinForms (not served by any registry here): only what the Office Enterprise
+// menu forms use, written on Windows Forms. See README.
+namespace DevExpress.XtraBars.Ribbon
+{
+    public class GalleryItem
+    {
+        public GalleryItem(string caption)
+        {
+            Caption = caption;
+        }
+
+        public string Caption { get; private set; }
+    }
+}
