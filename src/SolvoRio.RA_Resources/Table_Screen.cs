@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using MySqlConnector;
 using SolvoRio.Library.DBLayer;
@@ -82,7 +83,13 @@ namespace SolvoRio.RA_Resources
         private void Save_Button_Click(object sender, EventArgs e)
         {
             Table_Grid.EndEdit();
-            BindingContext[Screen_Table].EndCurrentEdit();
+            // The grid's empty new-row line is not a row until something is typed in it.
+            BindingManagerBase rows = BindingContext[Screen_Table];
+            DataRowView editing = rows.Position < 0 ? null : rows.Current as DataRowView;
+            if (editing != null && editing.IsNew && Screen_Table.Columns.Cast<DataColumn>().All(column => Equals(editing[column.Ordinal], column.DefaultValue)))
+                rows.CancelCurrentEdit();
+            else
+                rows.EndCurrentEdit();
             try
             {
                 DB_Access.Save_Table(DB_Name, Select_SQL, Select_Values, Screen_Table);

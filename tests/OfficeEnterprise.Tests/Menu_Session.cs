@@ -25,9 +25,9 @@ namespace SolvoRio.OfficeEnterprise.Tests
             return login;
         }
 
-        public static Form Open_Menu(string name)
+        public static Form Open_Menu(string name, string user_id = "ADMIN", string password = "admin")
         {
-            using (Login_Screen login = Try_Login("ADMIN", "admin"))
+            using (Login_Screen login = Try_Login(user_id, password))
             {
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             }
