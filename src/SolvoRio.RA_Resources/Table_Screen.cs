@@ -71,6 +71,7 @@ namespace SolvoRio.RA_Resources
             {
                 Screen_Table = DB_Access.Read_Table(DB_Name, Select_SQL, Select_Values);
                 if (New_Row_Column != null) Screen_Table.Columns[New_Row_Column].DefaultValue = New_Row_Value;
+                Table_Grid.DataSource = null;
                 Table_Grid.DataSource = Screen_Table;
                 Show_Message(Screen_Table.Rows.Count + " rows");
             }
@@ -83,13 +84,11 @@ namespace SolvoRio.RA_Resources
         private void Save_Button_Click(object sender, EventArgs e)
         {
             Table_Grid.EndEdit();
-            // The grid's empty new-row line is not a row until something is typed in it.
-            BindingManagerBase rows = BindingContext[Screen_Table];
-            DataRowView editing = rows.Position < 0 ? null : rows.Current as DataRowView;
-            if (editing != null && editing.IsNew && Screen_Table.Columns.Cast<DataColumn>().All(column => Equals(editing[column.Ordinal], column.DefaultValue)))
-                rows.CancelCurrentEdit();
-            else
-                rows.EndCurrentEdit();
+            BindingContext[Screen_Table].EndCurrentEdit();
+            // A new-row line of the grid that nothing was typed in is not a row.
+            foreach (DataRow untouched in Screen_Table.Rows.Cast<DataRow>().Where(row => row.RowState == DataRowState.Added
+                && Screen_Table.Columns.Cast<DataColumn>().All(column => Equals(row[column], column.DefaultValue))).ToList())
+                Screen_Table.Rows.Remove(untouched);
             try
             {
                 DB_Access.Save_Table(DB_Name, Select_SQL, Select_Values, Screen_Table);

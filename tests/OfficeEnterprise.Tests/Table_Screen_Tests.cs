@@ -19,6 +19,7 @@ namespace SolvoRio.OfficeEnterprise.Tests
                 Table_Screen screen = Menu_Session.Screen<Table_Screen>(menu);
                 Assert.Equal("Country", screen.Text);
                 screen.Screen_Table.Rows.Add("ZZT", "Testland");
+                screen.Screen_Table.Rows.Add();
                 screen.Save_Button.PerformClick();
                 Assert.StartsWith("Saved", screen.Message_Label.Text);
                 Assert.Equal("Testland", DB_Access.Read_Table(null, "SELECT Country_Name FROM CE_Country WHERE Country_Code = 'ZZT'").Rows[0][0]);
