@@ -47,15 +47,15 @@ namespace SolvoRio.Library.DBLayer
             }
         }
 
-        // Writes the added, changed and deleted rows of a table read with the same select back to its
-        // table; the database's refusal comes out as a MySqlException.
-        public static void Save_Table(string db_name, string sql, object[] values, DataTable table)
+        // Writes added, changed and deleted rows of a table read with the same select back to its table;
+        // the database's refusal comes out as a MySqlException.
+        public static void Save_Table(string db_name, string sql, object[] values, DataRow[] rows)
         {
             using (MySqlConnection connection = Open_Connection(db_name))
             using (MySqlDataAdapter adapter = new MySqlDataAdapter(SQL_Command(connection, sql, values)))
             using (MySqlCommandBuilder builder = new MySqlCommandBuilder(adapter))
             {
-                adapter.Update(table);
+                adapter.Update(rows);
             }
         }
 

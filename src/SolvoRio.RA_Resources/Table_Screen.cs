@@ -71,8 +71,7 @@ namespace SolvoRio.RA_Resources
             {
                 Screen_Table = DB_Access.Read_Table(DB_Name, Select_SQL, Select_Values);
                 if (New_Row_Column != null) Screen_Table.Columns[New_Row_Column].DefaultValue = New_Row_Value;
-                Table_Grid.DataSource = null;
-                Table_Grid.DataSource = Screen_Table;
+                Show_Rows();
                 Show_Message(Screen_Table.Rows.Count + " rows");
             }
             catch (MySqlException ex)
@@ -81,18 +80,39 @@ namespace SolvoRio.RA_Resources
             }
         }
 
+        // Mono's grid does not show a second table bound to it: each table read gets a grid of its own.
+        private void Show_Rows()
+        {
+            if (Table_Grid.DataSource != null)
+            {
+                DataGridView shown = new DataGridView
+                {
+                    Name = Table_Grid.Name,
+                    Dock = Table_Grid.Dock,
+                    ReadOnly = Table_Grid.ReadOnly,
+                    AllowUserToAddRows = Table_Grid.AllowUserToAddRows,
+                    AllowUserToDeleteRows = Table_Grid.AllowUserToDeleteRows,
+                };
+                Controls.Remove(Table_Grid);
+                Table_Grid.Dispose();
+                Table_Grid = shown;
+                Controls.Add(Table_Grid);
+                Table_Grid.BringToFront();
+            }
+            Table_Grid.DataSource = Screen_Table;
+        }
+
         private void Save_Button_Click(object sender, EventArgs e)
         {
             Table_Grid.EndEdit();
             BindingContext[Screen_Table].EndCurrentEdit();
             // A new-row line of the grid that nothing was typed in is not a row.
-            foreach (DataRow untouched in Screen_Table.Rows.Cast<DataRow>().Where(row => row.RowState == DataRowState.Added
-                && Screen_Table.Columns.Cast<DataColumn>().All(column => Equals(row[column], column.DefaultValue))).ToList())
-                Screen_Table.Rows.Remove(untouched);
+            DataRow[] changed = Screen_Table.Rows.Cast<DataRow>().Where(row => row.RowState != DataRowState.Unchanged && !(row.RowState == DataRowState.Added
+                && Screen_Table.Columns.Cast<DataColumn>().All(column => Equals(row[column], column.DefaultValue)))).ToArray();
             try
             {
-                DB_Access.Save_Table(DB_Name, Select_SQL, Select_Values, Screen_Table);
-                Show_Message("Saved: " + Screen_Table.Rows.Count + " rows");
+                DB_Access.Save_Table(DB_Name, Select_SQL, Select_Values, changed);
+                Show_Message("Saved: " + changed.Length + " rows changed");
             }
             catch (MySqlException ex)
             {

@@ -17,21 +17,21 @@ namespace SolvoRio.OfficeEnterprise.Tests
         // Screens of one system's rows: only those are shown, and a new row takes the system.
         [Theory]
         [InlineData("RA_Admin", "SetupLicNo_MenuItem", "RA_LicNo", "RA_LicNo", "License_No")]
-        [InlineData("RA_Admin", "CDS_Link", "RA_SystemLink", "CDS_V9", null)]
-        [InlineData("Technical_Menu", "OfficeERMS_Link", "RA_SystemLink", "RA_ERMS", null)]
+        [InlineData("RA_Admin", "CDS_Link", "RA_SystemLink", "CDS_V9", "Server_Name")]
+        [InlineData("Technical_Menu", "OfficeERMS_Link", "RA_SystemLink", "RA_ERMS", "Server_Name")]
         [InlineData("RA_Admin", "Local_LinkPath", "RA_ApplConfig", "OfficeERMS", "Config_Key")]
         [InlineData("Sale_Menu", "barButtonItem4", "RA_ApplConfig", "RA_ERMS", "Config_Key")]
-        public void System_Screen_Shows_And_Saves_Rows_Of_Its_System(string menu_name, string item_name, string table, string system_id, string key_column)
+        public void System_Screen_Shows_And_Saves_Rows_Of_Its_System(string menu_name, string item_name, string table, string system_id, string typed_column)
         {
             Menu_Session.Execute("DELETE FROM " + table + " WHERE System_ID IN (@p0, 'T-OTHER')", system_id);
-            Menu_Session.Execute("INSERT INTO " + table + " (System_ID" + (key_column == null ? "" : ", " + key_column) + ") VALUES ('T-OTHER'" + (key_column == null ? "" : ", 'K0'") + ")");
+            Menu_Session.Execute("INSERT INTO " + table + " (System_ID, " + typed_column + ") VALUES ('T-OTHER', 'K0')");
             using (Form menu = Menu_Session.Open_Menu(menu_name))
             {
                 Menu_Session.Click(menu, item_name);
                 Table_Screen screen = Menu_Session.Screen<Table_Screen>(menu);
                 Assert.Empty(screen.Screen_Table.Rows);
                 DataRow row = screen.Screen_Table.NewRow();
-                if (key_column != null) row[key_column] = "K1";
+                row[typed_column] = "K1";
                 screen.Screen_Table.Rows.Add(row);
                 screen.Save_Button.PerformClick();
                 Assert.StartsWith("Saved", screen.Message_Label.Text);

@@ -24,12 +24,12 @@ namespace SolvoRio.OfficeEnterprise.Tests
                 Assert.StartsWith("Saved", screen.Message_Label.Text);
                 Assert.Equal("Testland", DB_Access.Read_Table(null, "SELECT Country_Name FROM CE_Country WHERE Country_Code = 'ZZT'").Rows[0][0]);
 
-                screen.Screen_Table.Rows.Cast<DataRow>().Single(row => (string)row["Country_Code"] == "ZZT")["Country_Name"] = "Changed";
+                screen.Screen_Table.Rows.Cast<DataRow>().Single(row => row["Country_Code"] as string == "ZZT")["Country_Name"] = "Changed";
                 screen.Save_Button.PerformClick();
                 screen.Refresh_Button.PerformClick();
-                Assert.Equal("Changed", screen.Screen_Table.Rows.Cast<DataRow>().Single(row => (string)row["Country_Code"] == "ZZT")["Country_Name"]);
+                Assert.Equal("Changed", screen.Screen_Table.Rows.Cast<DataRow>().Single(row => row["Country_Code"] as string == "ZZT")["Country_Name"]);
 
-                screen.Screen_Table.Rows.Cast<DataRow>().Single(row => (string)row["Country_Code"] == "ZZT").Delete();
+                screen.Screen_Table.Rows.Cast<DataRow>().Single(row => row["Country_Code"] as string == "ZZT").Delete();
                 screen.Save_Button.PerformClick();
                 Assert.Equal(0, DB_Access.Read_Table(null, "SELECT * FROM CE_Country WHERE Country_Code = 'ZZT'").Rows.Count);
             }
