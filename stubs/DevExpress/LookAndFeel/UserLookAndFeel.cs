@@ -52,7 +52,7 @@ namespace DevExpress.LookAndFeel
                 form.Ribbon.BackColor = skin;
                 form.Ribbon.Menu_Bar.BackColor = skin;
             }
-            if (form.StatusBar != null) form.StatusBar.Status_Strip.BackColor = ControlPaint.Light(skin);
+            if (form.StatusBar != null) form.StatusBar.Status_Strip.BackColor = skin;
         }
     }
 }

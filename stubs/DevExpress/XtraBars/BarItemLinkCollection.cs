@@ -21,7 +21,7 @@ namespace DevExpress.XtraBars
         {
             foreach (LinkPersistInfo link in this)
             {
-                if (link.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
+                if (link.BeginGroup && target.Count > 0 && !(target[target.Count - 1] is ToolStripSeparator)) target.Add(new ToolStripSeparator());
                 target.Add(link.Item.Show_Item(status_bar));
             }
         }

@@ -1,6 +1,5 @@
 // Stand-in for DevExpress WinForms (not served by any registry here): only what the Office Enterprise
 // menu forms use, written on Windows Forms. See README.
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
@@ -9,19 +8,15 @@ namespace DevExpress.XtraBars
     {
         public BarSubItem()
         {
-            LinksPersistInfo = new List<LinkPersistInfo>();
+            LinksPersistInfo = new BarItemLinkCollection();
         }
 
-        public List<LinkPersistInfo> LinksPersistInfo { get; private set; }
+        public BarItemLinkCollection LinksPersistInfo { get; private set; }
 
         protected override ToolStripItem Create_Item(bool status_bar)
         {
             ToolStripDropDownItem shown_item = status_bar ? (ToolStripDropDownItem)new ToolStripDropDownButton() : new ToolStripMenuItem();
-            foreach (LinkPersistInfo link in LinksPersistInfo)
-            {
-                if (link.BeginGroup && shown_item.DropDownItems.Count > 0) shown_item.DropDownItems.Add(new ToolStripSeparator());
-                shown_item.DropDownItems.Add(link.Item.Show_Item(false));
-            }
+            LinksPersistInfo.Show_Links(shown_item.DropDownItems, false);
             return shown_item;
         }
     }
