@@ -1,6 +1,8 @@
 -- Office Enterprise schema (MariaDB). Safe to run again: Sync SQL Tables runs it on the profile database.
 
-CREATE TABLE IF NOT EXISTS RA_UserAccount (User_ID VARCHAR(20) PRIMARY KEY, User_Name VARCHAR(60), Password VARCHAR(60), Department VARCHAR(30));
+CREATE TABLE IF NOT EXISTS RA_UserAccount (User_ID VARCHAR(20) PRIMARY KEY, User_Name VARCHAR(60), Password VARCHAR(100), Department VARCHAR(30));
+-- Passwords are kept hashed (salt:hash), longer than the first column allowed.
+ALTER TABLE RA_UserAccount MODIFY Password VARCHAR(100);
 CREATE TABLE IF NOT EXISTS RA_SystemLink (System_ID VARCHAR(20) PRIMARY KEY, Server_Name VARCHAR(60), DB_Name VARCHAR(60), User_ID VARCHAR(30), Password VARCHAR(60));
 CREATE TABLE IF NOT EXISTS RA_ApplConfig (System_ID VARCHAR(20), Config_Key VARCHAR(40), Config_Value VARCHAR(200), PRIMARY KEY (System_ID, Config_Key));
 CREATE TABLE IF NOT EXISTS Company_Profile (Company_ID VARCHAR(20) PRIMARY KEY, Company_Name VARCHAR(100), Address VARCHAR(200), Phone VARCHAR(30), Email VARCHAR(60));
@@ -47,4 +49,6 @@ CREATE TABLE IF NOT EXISTS UM_SystemID (System_ID VARCHAR(20) PRIMARY KEY, Descr
 CREATE TABLE IF NOT EXISTS UM_SystemDLL (System_ID VARCHAR(20), DLL_Name VARCHAR(100), Version VARCHAR(20), Patch_Date DATE, PRIMARY KEY (System_ID, DLL_Name));
 CREATE TABLE IF NOT EXISTS CU_LiveTable (Table_Name VARCHAR(60), Live_Code VARCHAR(20), Description VARCHAR(100), PRIMARY KEY (Table_Name, Live_Code));
 
-INSERT IGNORE INTO RA_UserAccount (User_ID, User_Name, Password, Department) VALUES ('ADMIN', 'Administrator', 'admin', 'ADMIN');
+-- The login ADMIN with the password admin, kept hashed; a database seeded with it unhashed gets the hash.
+INSERT IGNORE INTO RA_UserAccount (User_ID, User_Name, Password, Department) VALUES ('ADMIN', 'Administrator', 'io1zeVz3Y/E7Is/PoVLe2A==:K4QBOiZKZE1o5XqrkrGkB1Dy8LA4opMSiEQD9GVLYKg=', 'ADMIN');
+UPDATE RA_UserAccount SET Password = 'io1zeVz3Y/E7Is/PoVLe2A==:K4QBOiZKZE1o5XqrkrGkB1Dy8LA4opMSiEQD9GVLYKg=' WHERE User_ID = 'ADMIN' AND Password = 'admin';

@@ -25,7 +25,7 @@ namespace SolvoRio.RA_Login_Account
             try
             {
                 DataTable user = DB_Access.Read_Table(null, "SELECT User_ID, User_Name, Password, Department FROM RA_UserAccount WHERE User_ID = @p0", user_id);
-                if (user.Rows.Count == 0 || !string.Equals(user.Rows[0]["Password"] as string, Password_Text.Text, StringComparison.Ordinal))
+                if (user.Rows.Count == 0 || !RA_UserAccount.Check_Password(Password_Text.Text, user.Rows[0]["Password"] as string))
                 {
                     Message_Label.Text = "Wrong User ID or Password.";
                     return;

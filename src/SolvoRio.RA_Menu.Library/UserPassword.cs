@@ -8,7 +8,7 @@ namespace SolvoRio.RA_Menu.Library
     {
         public static void UserAccount_Department(Form form)
         {
-            Table_Screen.Open(form, "Create UserLogin", "SELECT * FROM RA_UserAccount");
+            Table_Screen.Open(form, "Create UserLogin", "SELECT * FROM RA_UserAccount").Hash_Password_Column("Password");
         }
 
         public static void User_Account(Form form)

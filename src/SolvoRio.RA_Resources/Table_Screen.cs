@@ -16,6 +16,7 @@ namespace SolvoRio.RA_Resources
         private readonly object[] Select_Values;
         private string New_Row_Column;
         private object New_Row_Value;
+        private string Password_Column;
 
         public Table_Screen(string title, string db_name, string select_sql, bool read_only, object[] values)
         {
@@ -60,6 +61,20 @@ namespace SolvoRio.RA_Resources
             return this;
         }
 
+        // A password typed in this column is kept as its hash.
+        public Table_Screen Hash_Password_Column(string column)
+        {
+            Password_Column = column;
+            if (Screen_Table != null) Screen_Table.ColumnChanging += Hash_Typed_Password;
+            return this;
+        }
+
+        private void Hash_Typed_Password(object sender, DataColumnChangeEventArgs e)
+        {
+            if (e.Column.ColumnName == Password_Column && e.ProposedValue is string password && !Equals(password, e.Row[e.Column]))
+                e.ProposedValue = RA_UserAccount.Hash_Password(password);
+        }
+
         public void Show_Message(string message)
         {
             Message_Label.Text = message;
@@ -71,6 +86,7 @@ namespace SolvoRio.RA_Resources
             {
                 Screen_Table = DB_Access.Read_Table(DB_Name, Select_SQL, Select_Values);
                 if (New_Row_Column != null) Screen_Table.Columns[New_Row_Column].DefaultValue = New_Row_Value;
+                if (Password_Column != null) Screen_Table.ColumnChanging += Hash_Typed_Password;
                 Show_Rows();
                 Show_Message(Screen_Table.Rows.Count + " rows");
             }

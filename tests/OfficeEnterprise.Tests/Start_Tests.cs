@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
+using SolvoRio.Library.DBLayer;
 using SolvoRio.RA_Login_Account;
 using SolvoRio.RA_Resources.UI_Tools;
 using Xunit;
@@ -32,6 +33,7 @@ namespace SolvoRio.OfficeEnterprise.Tests
                 Assert.Equal(DialogResult.OK, admin.DialogResult);
                 Assert.Equal("ADMIN", RA_UserAccount.Local_User.User_ID);
             }
+            Assert.NotEqual("admin", DB_Access.Read_Table(null, "SELECT Password FROM RA_UserAccount WHERE User_ID = 'ADMIN'").Rows[0][0]);
         }
 
         [Theory]

@@ -58,7 +58,7 @@ namespace SolvoRio.OfficeEnterprise.Tests
         public void Change_Password_Refuses_Wrong_Old_Empty_New_And_Other_Confirmation_Then_Saves()
         {
             Menu_Session.Execute("DELETE FROM RA_UserAccount WHERE User_ID = 'T_USER'");
-            Menu_Session.Execute("INSERT INTO RA_UserAccount VALUES ('T_USER', 'Test User', 'old', 'IT')");
+            Menu_Session.Execute("INSERT INTO RA_UserAccount VALUES ('T_USER', 'Test User', @p0, 'IT')", RA_UserAccount.Hash_Password("old"));
             using (Form menu = Menu_Session.Open_Menu("AdminAccount_Menu", "T_USER", "old"))
             {
                 Menu_Session.Click(menu, "barButtonItem_UserPW");
@@ -76,9 +76,35 @@ namespace SolvoRio.OfficeEnterprise.Tests
                 Assert.Contains("confirmation differs", change("old", "new", "neW"));
                 Assert.Equal("Password changed.", change("old", "new", "new"));
             }
+            Assert.NotEqual("new", DB_Access.Read_Table(null, "SELECT Password FROM RA_UserAccount WHERE User_ID = 'T_USER'").Rows[0][0]);
             using (Login_Screen login = Menu_Session.Try_Login("T_USER", "old"))
                 Assert.NotEqual(DialogResult.OK, login.DialogResult);
             using (Login_Screen login = Menu_Session.Try_Login("T_USER", "new"))
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            Menu_Session.Execute("DELETE FROM RA_UserAccount WHERE User_ID = 'T_USER'");
+        }
+
+        [Fact]
+        public void Create_UserLogin_Keeps_Typed_Password_Hashed_And_It_Logs_In()
+        {
+            Menu_Session.Execute("DELETE FROM RA_UserAccount WHERE User_ID = 'T_USER'");
+            using (Form menu = Menu_Session.Open_Menu("RA_Admin"))
+            {
+                Menu_Session.Click(menu, "UserLogin_Menu");
+                Table_Screen screen = Menu_Session.Screen<Table_Screen>(menu);
+                Func<object> stored = () => DB_Access.Read_Table(null, "SELECT Password FROM RA_UserAccount WHERE User_ID = 'T_USER'").Rows[0][0];
+                DataRow row = screen.Screen_Table.NewRow();
+                row["User_ID"] = "T_USER";
+                row["Password"] = "first";
+                screen.Screen_Table.Rows.Add(row);
+                screen.Save_Button.PerformClick();
+                Assert.NotEqual("first", stored());
+                screen.Refresh_Button.PerformClick();
+                screen.Screen_Table.Rows.Cast<DataRow>().First(user => (string)user["User_ID"] == "T_USER")["Password"] = "typed";
+                screen.Save_Button.PerformClick();
+                Assert.NotEqual("typed", stored());
+            }
+            using (Login_Screen login = Menu_Session.Try_Login("T_USER", "typed"))
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             Menu_Session.Execute("DELETE FROM RA_UserAccount WHERE User_ID = 'T_USER'");
         }
