@@ -96,12 +96,12 @@ namespace SolvoRio.OfficeEnterprise {
             if (dr == DialogResult.Yes) {
                 string updateManager = ConfigurationManager.AppSettings["UpdateManagerV3"].Trim();
                 String Param_update = string.Format("{0};{1};", "RA_LICENSE", "RA_LICENSE");
-                Process Vba_Start = new Process();
-                Vba_Start.StartInfo.FileName = updateManager + "\\RAUpdate_MainShell.exe";
-                Vba_Start.StartInfo.Arguments = Param_update + Application.StartupPath;
-                Vba_Start.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
-                Vba_Start.StartInfo.CreateNoWindow = true;
-                Vba_Start.Start();
+                Process Update_Process = new Process();
+                Update_Process.StartInfo.FileName = updateManager + "\\RAUpdate_MainShell.exe";
+                Update_Process.StartInfo.Arguments = Param_update + Application.StartupPath;
+                Update_Process.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
+                Update_Process.StartInfo.CreateNoWindow = true;
+                Update_Process.Start();
                 this.Close();
             }
         }

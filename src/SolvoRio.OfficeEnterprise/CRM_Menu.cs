@@ -107,10 +107,8 @@ namespace SolvoRio.OfficeEnterprise
 
       if (rsp == DialogResult.Yes)
       {
-       string   updateManagerV3 = "";
-       string   updateMS = "";
-                updateManagerV3 = ConfigurationManager.AppSettings["UpdateManagerV3"].Trim();
-                updateMS = string.Format("{0};{1};", "RA_LICENSE", "RA_LICENSE");
+       string   updateManagerV3 = ConfigurationManager.AppSettings["UpdateManagerV3"].Trim();
+       string   updateMS = string.Format("{0};{1};", "RA_LICENSE", "RA_LICENSE");
 
        Process proc = new Process();
        proc.StartInfo.FileName = updateManagerV3 + "\\RAUpdate_MainShell.exe";

@@ -274,8 +274,7 @@ namespace SolvoRio.OfficeEnterprise
 			if (dialog == DialogResult.Yes)
 			{
                 string UM_Version = System.Configuration.ConfigurationManager.AppSettings["UpdateManagerV3"].Trim();
-                string id_sys = "RA_LICENSE";
-				string Args = string.Format("{0};{1};", id_sys, "RA_LICENSE");
+				string Args = string.Format("{0};{1};", "RA_LICENSE", "RA_LICENSE");
 				Process p = new Process();
 
 				p.StartInfo.FileName = UM_Version + "\\RAUpdate_MainShell.exe";

@@ -79,11 +79,11 @@ namespace SolvoRio.OfficeEnterprise
             if (Message == DialogResult.Yes) {
                 //launch Update Manager and close application  
                 string exePath = System.Configuration.ConfigurationManager.AppSettings["UpdateManagerV3"].Trim();
-                string agrv = string.Format("{0};{1};", "RA_LICENSE", "RA_LICENSE");               
+                string args = string.Format("{0};{1};", "RA_LICENSE", "RA_LICENSE");               
 
                 Process p = new Process();
                 p.StartInfo.FileName = exePath + @"\RAUpdate_MainShell.exe";
-                p.StartInfo.Arguments = agrv + Application.StartupPath;
+                p.StartInfo.Arguments = args + Application.StartupPath;
                 p.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Normal;
                 p.StartInfo.CreateNoWindow = true;
                 p.Start();
