@@ -120,6 +120,8 @@ namespace SolvoRio.RA_Resources
 
         private void Save_Button_Click(object sender, EventArgs e)
         {
+            // Nothing was read: the message still says why.
+            if (Screen_Table == null) return;
             Table_Grid.EndEdit();
             BindingContext[Screen_Table].EndCurrentEdit();
             // A new-row line of the grid that nothing was typed in is not a row.

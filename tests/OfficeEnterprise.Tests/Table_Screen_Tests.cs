@@ -58,6 +58,23 @@ namespace SolvoRio.OfficeEnterprise.Tests
                 Assert.Equal("Kept", DB_Access.Read_Table(null, "SELECT Country_Name FROM CE_Country WHERE Country_Code = 'ZZD'").Rows[0][0]);
             }
             Menu_Session.Execute("DELETE FROM CE_Country WHERE Country_Code = 'ZZD'");
+
+            // A table that could not be read: Save keeps the reason on screen.
+            Menu_Session.Execute("RENAME TABLE CE_Country TO CE_Country_Away");
+            try
+            {
+                using (Form menu = Menu_Session.Open_Menu("RA_Admin"))
+                {
+                    Menu_Session.Click(menu, "Country_Menu");
+                    Table_Screen screen = Menu_Session.Screen<Table_Screen>(menu);
+                    screen.Save_Button.PerformClick();
+                    Assert.Contains("doesn't exist", screen.Message_Label.Text);
+                }
+            }
+            finally
+            {
+                Menu_Session.Execute("RENAME TABLE CE_Country_Away TO CE_Country");
+            }
         }
 
         [Fact]
