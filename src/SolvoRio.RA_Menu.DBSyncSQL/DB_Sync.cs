@@ -20,7 +20,7 @@ namespace SolvoRio.RA_Menu.DBSyncSQL
             }
             catch (MySqlException ex)
             {
-                message = "Schema not applied: " + ex.Message + " ({0} tables).";
+                message = "Schema not applied: " + ex.Message.Replace("{", "{{").Replace("}", "}}") + " ({0} tables).";
             }
             Table_Screen screen = Table_Screen.Open_Listing(form, "Sync SQL Tables", "SELECT TABLE_NAME FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() ORDER BY TABLE_NAME");
             screen.Show_Message(string.Format(message, screen.Screen_Table == null ? 0 : screen.Screen_Table.Rows.Count));

@@ -104,6 +104,21 @@ namespace SolvoRio.OfficeEnterprise.Tests
                 Assert.Equal("Schema applied: " + tables + " tables.", screen.Message_Label.Text);
                 Assert.Contains(screen.Screen_Table.Rows.Cast<DataRow>(), row => (string)row[0] == "CU_LiveTable");
             }
+
+            // The server's refusal is shown as it is, braces and all.
+            Menu_Session.Execute("CREATE TRIGGER RA_UserAccount_Hold BEFORE INSERT ON RA_UserAccount FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Accounts {on hold}'");
+            try
+            {
+                using (Form menu = Menu_Session.Open_Menu("Technical_Menu"))
+                {
+                    Menu_Session.Click(menu, "CreateSystemTable_MenuItem");
+                    Assert.StartsWith("Schema not applied: Accounts {on hold} (", Menu_Session.Screen<Table_Screen>(menu).Message_Label.Text);
+                }
+            }
+            finally
+            {
+                Menu_Session.Execute("DROP TRIGGER RA_UserAccount_Hold");
+            }
         }
     }
 }
